@@ -31,6 +31,15 @@ namespace Torlevex.Apps.Shared.Models.Basket
 
 	    public void GetObjectData(SerializationInfo info, StreamingContext context)
 	    {
+		    info.AddValue("title", _title);
+		    info.AddValue("formats", _formats);
+		    info.AddValue("items", _items);
+		    info.AddValue("isVisible", _isVisible);
+		    info.AddValue("order", _order);
+	    }
+
+	    protected BasketGroup(SerializationInfo info, StreamingContext context)
+	    {
 		    _title = info.GetString("title");
 
 		    var formatsObject = info.GetValue("formats", typeof(string[]));
