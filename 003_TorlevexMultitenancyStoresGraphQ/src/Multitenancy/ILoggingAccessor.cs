@@ -1,0 +1,9 @@
+using Microsoft.Extensions.Logging;
+
+namespace Torlevex.Multitenancy
+{
+    public interface ILoggingAccessor
+    {
+        ILogger Logger { get; }
+    }
+}

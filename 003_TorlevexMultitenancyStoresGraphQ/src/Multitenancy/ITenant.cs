@@ -1,0 +1,6 @@
+namespace Torlevex.Multitenancy
+{
+    public interface ITenant
+    {
+    }
+}
