@@ -772,7 +772,7 @@ namespace NorteRen.Models
         /// Shared getter for every String-returning member. The returned local reference is
         /// consumed by GetString, so the caller gets a managed copy and no live Java reference.
         /// </summary>
-        private string GetStringValue(string encodedMember)
+        private unsafe string GetStringValue(string encodedMember)
         {
             return JNIEnv.GetString(
                 _members.InstanceMethods.InvokeNonvirtualObjectMethod(encodedMember, this, null).Handle,
@@ -803,7 +803,7 @@ namespace NorteRen.Models
         /// Shared getter for object-typed members. GetObject may return null when Java returns
         /// null, and it takes ownership of the local reference.
         /// </summary>
-        private T GetObjectValue<T>(string encodedMember)
+        private unsafe T GetObjectValue<T>(string encodedMember)
             where T : Java.Lang.Object
         {
             return GetObject<T>(
@@ -930,7 +930,7 @@ namespace NorteRen.Models
             /// Same ownership rule as GetStringValue: the local reference is consumed and a managed
             /// copy is returned.
             /// </summary>
-            private string GetPrefix(string encodedMember)
+            private unsafe string GetPrefix(string encodedMember)
             {
                 return JNIEnv.GetString(
                     _members.InstanceMethods.InvokeNonvirtualObjectMethod(encodedMember, this, null).Handle,

@@ -120,7 +120,7 @@ namespace NorteRen.Models
         /// <summary>
         /// Each read crosses into Java, and a Java null comes back as a C# null.
         /// </summary>
-        public string? ButtonBackgroundColor {
+        public unsafe string? ButtonBackgroundColor {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='InAppMessagePayloadButton']/method[@name='getButtonBackgroundColor' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getButtonBackgroundColor", "()Ljava/lang/String;", "")]
             get {
@@ -136,7 +136,7 @@ namespace NorteRen.Models
             }
         }
 
-        public string? ButtonLink {
+        public unsafe string? ButtonLink {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='InAppMessagePayloadButton']/method[@name='getButtonLink' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getButtonLink", "()Ljava/lang/String;", "")]
             get {
@@ -150,7 +150,7 @@ namespace NorteRen.Models
             }
         }
 
-        public string? ButtonText {
+        public unsafe string? ButtonText {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='InAppMessagePayloadButton']/method[@name='getButtonText' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getButtonText", "()Ljava/lang/String;", "")]
             get {
@@ -164,7 +164,7 @@ namespace NorteRen.Models
             }
         }
 
-        public string? ButtonTextColor {
+        public unsafe string? ButtonTextColor {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='InAppMessagePayloadButton']/method[@name='getButtonTextColor' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getButtonTextColor", "()Ljava/lang/String;", "")]
             get {
@@ -183,7 +183,7 @@ namespace NorteRen.Models
         /// object's own state and not from a field set directly. The wrapper is obtained through
         /// GetObject, which may return an existing managed peer.
         /// </summary>
-        public InAppMessageButtonType ButtonType {
+        public unsafe InAppMessageButtonType ButtonType {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='InAppMessagePayloadButton']/method[@name='getButtonType' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getButtonType", "()Lcom/brilevel/sdk/models/InAppMessageButtonType;", "")]
             get {
@@ -201,7 +201,7 @@ namespace NorteRen.Models
         /// This holds the same value that was passed as rawButtonType to the constructor or to
         /// Copy.
         /// </summary>
-        public string? RawButtonType {
+        public unsafe string? RawButtonType {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='InAppMessagePayloadButton']/method[@name='getRawButtonType' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getRawButtonType", "()Ljava/lang/String;", "")]
             get {

@@ -122,7 +122,7 @@ namespace NorteRen.Models
         /// Value is a separate property read from Java. It is not necessarily the constant name
         /// that ValueOf expects.
         /// </summary>
-        public string? Value {
+        public unsafe string? Value {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='InAppMessageType']/method[@name='getValue' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getValue", "()Ljava/lang/String;", "")]
             get {

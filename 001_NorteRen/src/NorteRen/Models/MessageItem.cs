@@ -95,7 +95,7 @@ namespace NorteRen.Models
         /// Content is not a constructor argument, so it comes from the Java object's state,
         /// presumably built from the raw fields. The result may be null.
         /// </summary>
-        public global::NorteRen.Models.MessageItemContent? Content {
+        public unsafe global::NorteRen.Models.MessageItemContent? Content {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='MessageItem']/method[@name='getContent' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getContent", "()Lcom/brilevel/sdk/models/MessageItemContent;", "")]
             get {
@@ -112,7 +112,7 @@ namespace NorteRen.Models
         /// <summary>
         /// This maps to a primitive Java boolean, so unlike Read it is never null.
         /// </summary>
-        public bool HasTrackingConsent {
+        public unsafe bool HasTrackingConsent {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='MessageItem']/method[@name='getHasTrackingConsent' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getHasTrackingConsent", "()Z", "")]
             get {
@@ -126,7 +126,7 @@ namespace NorteRen.Models
             }
         }
 
-        public string? Id {
+        public unsafe string? Id {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='MessageItem']/method[@name='getId' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getId", "()Ljava/lang/String;", "")]
             get {
@@ -144,7 +144,7 @@ namespace NorteRen.Models
         /// The returned dictionary is a wrapper over the Java map reached through JNI, and null
         /// when the Java side returns null.
         /// </summary>
-        public global::System.Collections.Generic.IDictionary<string?, global::Java.Lang.Object?>? RawContent {
+        public unsafe global::System.Collections.Generic.IDictionary<string?, global::Java.Lang.Object?>? RawContent {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='MessageItem']/method[@name='getRawContent' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getRawContent", "()Ljava/util/Map;", "")]
             get {
@@ -158,7 +158,7 @@ namespace NorteRen.Models
             }
         }
 
-        public string? RawType {
+        public unsafe string? RawType {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='MessageItem']/method[@name='getRawType' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getRawType", "()Ljava/lang/String;", "")]
             get {
@@ -243,7 +243,7 @@ namespace NorteRen.Models
         /// Type is not a constructor argument, so its value comes from the Java object's own state
         /// and not from a field set directly.
         /// </summary>
-        public global::NorteRen.Models.AppInboxMessateType? Type {
+        public unsafe global::NorteRen.Models.AppInboxMessateType? Type {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='MessageItem']/method[@name='getType' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getType", "()Lcom/brilevel/sdk/models/AppInboxMessateType;", "")]
             get {

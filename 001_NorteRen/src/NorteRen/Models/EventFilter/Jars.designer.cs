@@ -74,7 +74,7 @@ namespace NorteRen.Models.EventFilter {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models.eventfilter']/class[@name='StringConstraint.Companion']/method[@name='getHasNoValue' and count(parameter)=0]"
 			[Register ("getHasNoValue", "()Lcom/brilevel/sdk/models/eventfilter/StringConstraint;", "")]
-			public NorteRen.Models.EventFilter.StringConstraint? HasNoValue {
+			public unsafe NorteRen.Models.EventFilter.StringConstraint? HasNoValue {
 				get {
 					const string __id = "getHasNoValue.()Lcom/brilevel/sdk/models/eventfilter/StringConstraint;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
@@ -84,7 +84,7 @@ namespace NorteRen.Models.EventFilter {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models.eventfilter']/class[@name='StringConstraint.Companion']/method[@name='getHasValue' and count(parameter)=0]"
 			[Register ("getHasValue", "()Lcom/brilevel/sdk/models/eventfilter/StringConstraint;", "")]
-			public NorteRen.Models.EventFilter.StringConstraint? HasValue {
+			public unsafe NorteRen.Models.EventFilter.StringConstraint? HasValue {
 				get {
 					const string __id = "getHasValue.()Lcom/brilevel/sdk/models/eventfilter/StringConstraint;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
@@ -311,7 +311,7 @@ namespace NorteRen.Models.EventFilter {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models.eventfilter']/class[@name='StringConstraint']/method[@name='getOperands' and count(parameter)=0]"
-		public global::System.Collections.Generic.IList<global::NorteRen.Models.EventFilter.EventFilterOperand>? Operands {
+		public unsafe global::System.Collections.Generic.IList<global::NorteRen.Models.EventFilter.EventFilterOperand>? Operands {
 			[Register ("getOperands", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getOperands.()Ljava/util/List;";
@@ -321,7 +321,7 @@ namespace NorteRen.Models.EventFilter {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models.eventfilter']/class[@name='StringConstraint']/method[@name='getOperator' and count(parameter)=0]"
-		public global::NorteRen.Models.EventFilter.EventFilterOperator? Operator {
+		public unsafe global::NorteRen.Models.EventFilter.EventFilterOperator? Operator {
 			[Register ("getOperator", "()Lcom/brilevel/sdk/models/eventfilter/EventFilterOperator;", "")]
 			get {
 				const string __id = "getOperator.()Lcom/brilevel/sdk/models/eventfilter/EventFilterOperator;";
@@ -331,7 +331,7 @@ namespace NorteRen.Models.EventFilter {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.models.eventfilter']/class[@name='StringConstraint']/method[@name='getType' and count(parameter)=0]"
-		public string? Type {
+		public unsafe string? Type {
 			[Register ("getType", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getType.()Ljava/lang/String;";

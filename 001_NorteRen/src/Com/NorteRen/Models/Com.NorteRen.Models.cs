@@ -1,0 +1,3 @@
+// Com.NorteRen.Models holds no bound type; BrilevelDetailStyle.cs imports it.
+namespace Com.NorteRen.Models {
+}
