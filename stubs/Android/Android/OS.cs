@@ -4,6 +4,24 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
+namespace Android.StandIn
+{
+	/// <summary>The Java side of an android.os.Parcel: the values written, in order, and the read position.</summary>
+	public sealed class ParcelData : JavaSideObject
+	{
+		public ParcelData () : base ("android/os/Parcel")
+		{
+		}
+
+		public System.Collections.Generic.List<object> Values { get; } = new System.Collections.Generic.List<object> ();
+		public int Position { get; set; }
+
+		public void Write (object value) => Values.Add (value);
+
+		public object Read () => Values [Position++];
+	}
+}
+
 namespace Android.OS
 {
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
@@ -16,6 +34,13 @@ namespace Android.OS
 		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		/// <summary>A new empty parcel.</summary>
+		public static Parcel Obtain () => new Parcel (Android.StandIn.JavaVM.NewRef (new Android.StandIn.ParcelData ()), JniHandleOwnership.TransferLocalRef);
+
+		public void SetDataPosition (int pos) => ((Android.StandIn.ParcelData) Android.StandIn.JavaVM.Deref (Handle)).Position = pos;
+
+		public int DataSize () => ((Android.StandIn.ParcelData) Android.StandIn.JavaVM.Deref (Handle)).Values.Count;
 	}
 
 	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]

@@ -16,5 +16,21 @@ namespace Android.Views
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public ViewStates Visibility { get; set; } = ViewStates.Visible;
+
+		public bool Enabled { get; set; } = true;
+
+		/// <summary>The colour of a ColorDrawable background; null when none was set.</summary>
+		public Android.Graphics.Color? BackgroundColor { get; private set; }
+
+		public void SetBackgroundColor (Android.Graphics.Color color) => BackgroundColor = color;
+	}
+
+	public enum ViewStates
+	{
+		Visible = 0,
+		Invisible = 4,
+		Gone = 8,
 	}
 }

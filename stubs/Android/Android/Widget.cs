@@ -18,9 +18,24 @@ namespace Android.Widget
 		}
 	}
 
+	public partial class TextView
+	{
+		/// <summary>The text colour (Android's getCurrentTextColor); opaque black until set.</summary>
+		public int CurrentTextColor { get; private set; } = unchecked ((int) 0xFF000000);
+
+		public void SetTextColor (Android.Graphics.Color color) => CurrentTextColor = color.ToArgb ();
+
+		/// <summary>Text size in scaled pixels (Android's default 14).</summary>
+		public float TextSize { get; set; } = 14f;
+	}
+
 	[Register ("android/widget/Button", DoNotGenerateAcw = true)]
 	public partial class Button : TextView
 	{
+		public Button (Android.Content.Context context) : base (context)
+		{
+		}
+
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/Button", typeof (Button));
 
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -33,6 +48,10 @@ namespace Android.Widget
 	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
 	public partial class ImageView : Android.Views.View
 	{
+		public ImageView (Android.Content.Context context) : base (context)
+		{
+		}
+
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/ImageView", typeof (ImageView));
 
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -45,6 +64,13 @@ namespace Android.Widget
 	[Register ("android/widget/ProgressBar", DoNotGenerateAcw = true)]
 	public partial class ProgressBar : Android.Views.View
 	{
+		public ProgressBar (Android.Content.Context context) : base (context)
+		{
+		}
+
+		/// <summary>The progress tint (Android's ProgressTintList default colour); null until set.</summary>
+		public Android.Graphics.Color? ProgressColor { get; set; }
+
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/ProgressBar", typeof (ProgressBar));
 
 		public override JniPeerMembers JniPeerMembers => _members;

@@ -53,7 +53,7 @@ namespace Java.Lang
 		{
 		}
 
-		public Integer (int value) : base (JavaVM.NewRef (value), JniHandleOwnership.TransferLocalRef)
+		public Integer (int value) : base (JavaVM.NewRef ((object) value), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 	}

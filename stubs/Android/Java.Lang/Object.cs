@@ -128,5 +128,13 @@ namespace Java.Lang
 		}
 
 		public static implicit operator Object (double value) => new Double (value);
+
+		public static implicit operator Object (string value) => value == null ? null : new Object (JavaVM.NewRef (value), JniHandleOwnership.TransferLocalRef);
+
+		public static implicit operator Object (int value) => new Integer (value);
+
+		public static implicit operator Object (long value) => new Long (value);
+
+		public static implicit operator Object (bool value) => new Boolean (value);
 	}
 }

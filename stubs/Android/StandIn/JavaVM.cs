@@ -489,6 +489,8 @@ namespace Android.StandIn
 		internal static unsafe object NewObject (string className, string signature, void* args)
 		{
 			var c = FindClass (className);
+			if (c.Constructor == null && JavaSideLoader.EnsureLoaded ())
+				return NewObject (className, signature, args);
 			if (c.Constructor == null)
 				throw new MissingMethodException ($"java.lang.NoSuchMethodError: {className}.<init>{signature} (no Java-side class registered)");
 			return c.Constructor (signature, DecodeArgs (signature, args));
@@ -498,6 +500,8 @@ namespace Android.StandIn
 		{
 			var (name, signature) = SplitMember (encodedMember);
 			var c = FindClass (className);
+			if (c.StaticMethod == null && JavaSideLoader.EnsureLoaded ())
+				return CallStatic (className, encodedMember, args);
 			if (c.StaticMethod == null)
 				throw new MissingMethodException ($"java.lang.NoSuchMethodError: {className}.{name}{signature} (no Java-side class registered)");
 			return c.StaticMethod (name, signature, DecodeArgs (signature, args));
@@ -507,6 +511,8 @@ namespace Android.StandIn
 		{
 			var (name, type) = SplitMember (encodedField);
 			var c = FindClass (className);
+			if (c.StaticField == null && JavaSideLoader.EnsureLoaded ())
+				return GetStatic (className, encodedField);
 			if (c.StaticField == null)
 				throw new MissingFieldException ($"java.lang.NoSuchFieldError: {className}.{name} (no Java-side class registered)");
 			return c.StaticField (name, type);

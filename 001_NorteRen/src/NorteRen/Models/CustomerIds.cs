@@ -32,5 +32,24 @@ namespace NorteRen.Models {
 		}
 
 		internal CustomerIds (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.brilevel.sdk.models']/class[@name='CustomerIds']/constructor[@name='CustomerIds' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, java.lang.String&gt;']]"
+		[Register (".ctor", "(Ljava/util/HashMap;)V", "")]
+		public unsafe CustomerIds (global::System.Collections.Generic.IDictionary<string, string> customerIds) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			IntPtr native_customerIds = JavaDictionary<string, string>.ToLocalJniHandle (customerIds);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_customerIds);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/util/HashMap;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Ljava/util/HashMap;)V", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_customerIds);
+				GC.KeepAlive (customerIds);
+			}
+		}
 	}
 }
