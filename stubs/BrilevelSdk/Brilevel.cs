@@ -52,6 +52,10 @@ namespace BrilevelSdk
 		public List<object> Consents { get; } = new List<object> ();
 		public List<object> Recommendations { get; } = new List<object> ();
 		public List<object> AppInbox { get; } = new List<object> ();
+		/// <summary>The Authorization header the last flush went out with, or null.</summary>
+		public string FlushAuthorization { get; private set; }
+		/// <summary>The SDK's app inbox manager (com.brilevel.sdk.manager.AppInboxManager).</summary>
+		public InboxManager AppInboxManager { get; } = new InboxManager ();
 		/// <summary>The property-like settings (getX/isX/setX), by Java property name.</summary>
 		public Dictionary<string, object> Settings { get; } = new Dictionary<string, object> ();
 
@@ -65,6 +69,8 @@ namespace BrilevelSdk
 			CustomerProperties = null;
 			CustomerCookie = Guid.NewGuid ().ToString ();
 			LastAnonymize = null;
+			FlushAuthorization = null;
+			AppInboxManager.Loaded = null;
 			Consents.Clear ();
 			Recommendations.Clear ();
 			AppInbox.Clear ();
@@ -141,6 +147,9 @@ namespace BrilevelSdk
 				return null;
 			case "flushData(Lkotlin/jvm/functions/Function1;)V":
 				if (IsInitialized) {
+					FlushAuthorization = Configuration ["advancedAuthEnabled"] is true
+						? "Bearer " + JavaVM.Call (JavaSide.AppClass (JavaSide.Sdk + "services/AuthorizationProvider"), "getAuthorizationToken", "()Ljava/lang/String;")
+						: (string) Configuration ["authorization"];
 					Flushed.AddRange (Events);
 					Events.Clear ();
 				}
@@ -195,16 +204,10 @@ namespace BrilevelSdk
 				return null;
 			}
 			case "fetchAppInbox(Lkotlin/jvm/functions/Function1;)V":
-				JavaSide.Invoke (args [0], new List<object> (AppInbox));
-				return null;
 			case "fetchAppInboxItem(Ljava/lang/String;Lkotlin/jvm/functions/Function1;)V":
-				JavaSide.Invoke (args [1], AppInbox.FirstOrDefault (m => Equals (Field (m, "id"), args [0])));
-				return null;
+				return AppInboxManager.Invoke (name, signature, args);
 			case "markAppInboxAsRead(Lcom/brilevel/sdk/models/MessageItem;Lkotlin/jvm/functions/Function1;)V":
-				if (args [0] is DataObject message)
-					message ["read"] = true;
-				JavaSide.Invoke (args [1], args [0] != null);
-				return null;
+				return AppInboxManager.Invoke ("markMessageAsRead", signature, args);
 			case "trackAppInboxOpened(Lcom/brilevel/sdk/models/MessageItem;)V":
 			case "trackAppInboxOpenedWithoutTrackingConsent(Lcom/brilevel/sdk/models/MessageItem;)V":
 			case "trackAppInboxClick(Lcom/brilevel/sdk/models/MessageItemAction;Lcom/brilevel/sdk/models/MessageItem;)V":
@@ -254,5 +257,46 @@ namespace BrilevelSdk
 		static string Property (string name) => char.ToLowerInvariant (name [0]) + name.Substring (1);
 
 		static bool IsOwnPush (object data) => data is Dictionary<object, object> map && map.TryGetValue (PushSourceKey, out var source) && Equals (source, PushSource);
+	}
+
+	/// <summary>The SDK's app inbox manager: it loads the inbox from the server (Brilevel.AppInbox)
+	/// on the first fetch and on reload, and drops it when the customer changes.</summary>
+	public sealed class InboxManager : JavaSideObject
+	{
+		internal InboxManager () : base (JavaSide.Sdk + "manager/AppInboxManagerImpl")
+		{
+		}
+
+		/// <summary>The inbox as last loaded, or null until it is loaded.</summary>
+		public List<object> Loaded { get; set; }
+
+		List<object> Inbox => Loaded ??= new List<object> (JavaSide.Brilevel.AppInbox);
+
+		public override object Invoke (string name, string signature, object[] args)
+		{
+			switch (name) {
+			case "fetchAppInbox":
+				JavaSide.Invoke (args [0], new List<object> (Inbox));
+				return null;
+			case "fetchAppInboxItem":
+				JavaSide.Invoke (args [1], Inbox.FirstOrDefault (m => Equals ((m as DataObject)? ["id"], args [0])));
+				return null;
+			case "markMessageAsRead":
+				if (args [0] is DataObject message)
+					message ["read"] = true;
+				JavaSide.Invoke (args [1], args [0] != null);
+				return null;
+			case "reload":
+				Loaded = new List<object> (JavaSide.Brilevel.AppInbox);
+				return null;
+			case "onEventCreated":
+				if (args [0] == null || args [1] == null)
+					throw new NullReferenceException ("java.lang.NullPointerException: Parameter specified as non-null is null: method onEventCreated");
+				if (args [1].ToString () == "TRACK_CUSTOMER")
+					Loaded = null;
+				return null;
+			}
+			return base.Invoke (name, signature, args);
+		}
 	}
 }

@@ -32,6 +32,7 @@ namespace BrilevelSdk
 			foreach (var name in new [] { "ImageViewStyle", "ProgressBarStyle", "ButtonStyle", "ListScreenStyle", "DetailViewStyle", "AppInboxListItemStyle" })
 				DataClass.Register (Style + name);
 			Enums.Register ();
+			JavaVM.RegisterClass (Sdk + "manager/AppInboxManagerImpl", "java/lang/Object", Sdk + "manager/AppInboxManager");
 			Brilevel = new BrilevelObject ();
 			JavaVM.RegisterClass (Sdk + "Brilevel").StaticField = (field, type) => Brilevel;
 			Models_.Register ();
@@ -57,6 +58,37 @@ namespace BrilevelSdk
 			}
 			return null;
 		}
+
+		/// <summary>The app's object of its one class implementing a Java interface of the SDK: as the SDK
+		/// creates the class the app names for it, the stand-in creates the app's implementation.</summary>
+		public static object AppClass (string interfaceName)
+		{
+			lock (appObjects) {
+				if (appObjects.TryGetValue (interfaceName, out var known))
+					return known;
+			}
+			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ()) {
+				if (assembly.IsDynamic)
+					continue;
+				Type[] types;
+				try {
+					types = assembly.GetTypes ();
+				} catch (ReflectionTypeLoadException e) {
+					types = e.Types.Where (t => t != null).ToArray ();
+				}
+				var type = types.FirstOrDefault (t => !t.IsAbstract && !t.IsInterface && !t.Name.EndsWith ("Invoker", StringComparison.Ordinal)
+					&& typeof (Java.Lang.Object).IsAssignableFrom (t) && t.GetConstructor (Type.EmptyTypes) != null
+					&& t.GetInterfaces ().Any (i => i.GetCustomAttribute<RegisterAttribute> (false)?.Name == interfaceName));
+				if (type != null) {
+					var app = JavaVM.ToJava (Activator.CreateInstance (type));
+					lock (appObjects)
+						return appObjects [interfaceName] = app;
+				}
+			}
+			throw new TypeLoadException ($"java.lang.ClassNotFoundException: no class of the app implements {interfaceName.Replace ('/', '.')}");
+		}
+
+		static readonly Dictionary<string, object> appObjects = new Dictionary<string, object> ();
 
 		/// <summary>Calls a Kotlin function (Function1) with one Java-side value, if there is a function.</summary>
 		public static void Invoke (object function, object value)
@@ -234,7 +266,11 @@ namespace BrilevelSdk
 				.Concat (extra.TryGetValue (className, out var more) ? more : new string [0])
 				.Distinct ()
 				.ToArray ();
-			JavaVM.RegisterEnum (className, constants);
+			var c = JavaVM.RegisterEnum (className, constants);
+			// A message type's value is the raw type the messages carry ("slide_in").
+			if (className == JavaSide.Models + "InAppMessageType")
+				foreach (JavaEnumConstant constant in (object[]) c.StaticMethod ("values", "()[L" + className + ";", new object [0]))
+					constant.Fields ["value"] = constant.Name.ToLowerInvariant ();
 		}
 
 		/// <summary>The constant of this name (valueOf), or null.</summary>

@@ -37,6 +37,21 @@ namespace BrilevelSdk
 				"applyFrequencyFilter" => ((string) self ["rawFrequency"])?.ToUpperInvariant () is null or "ALWAYS" || args [0] == null,
 				_ => DataClass.NotHandled,
 			};
+			DataClass.Of (JavaSide.Models + "InAppMessagePayloadButton").Methods = (self, name, signature, args) => name switch {
+				"getButtonType" => Enums.ValueOf (JavaSide.Models + "InAppMessageButtonType", ((string) self ["rawButtonType"])?.ToUpperInvariant () ?? ""),
+				_ => DataClass.NotHandled,
+			};
+			DataClass.Of (JavaSide.Models + "BrilevelConfiguration").Methods = (self, name, signature, args) => {
+				if (name != "validate")
+					return DataClass.NotHandled;
+				if (string.IsNullOrWhiteSpace ((string) self ["projectToken"]) && self ["projectRouteMap"] is not Dictionary<object, object> { Count: > 0 })
+					throw new InvalidOperationException ("java.lang.IllegalStateException: Project token must be set");
+				if (self ["authorization"] is string authorization && !AuthPrefixes.Values.Any (p => authorization.StartsWith (p, StringComparison.Ordinal)))
+					throw new InvalidOperationException ("java.lang.IllegalStateException: Authorization must start with one of " + string.Join (", ", AuthPrefixes.Values));
+				return null;
+			};
+			var configurationCompanion = new Prefixes ();
+			JavaVM.RegisterClass (JavaSide.Models + "BrilevelConfiguration$Companion").Constructor = (signature, args) => configurationCompanion;
 			var creator = JavaVM.RegisterClass (JavaSide.Models + "NotificationData$CREATOR", "java/lang/Object", "android/os/Parcelable$Creator");
 			var theCreator = new Creator ();
 			creator.Constructor = (signature, args) => theCreator;
@@ -50,6 +65,19 @@ namespace BrilevelSdk
 					return null;
 				case "getHasTrackingConsent":
 					return HasTrackingConsent (self);
+				// The push's own data, carried in its attributes.
+				case "getEventType":
+					return Attribute (self, "event_type") as string;
+				case "getHasCustomEventType":
+					return !string.IsNullOrEmpty (Attribute (self, "event_type") as string);
+				case "getSentTimestamp":
+					return Attribute (self, "sent_timestamp") switch {
+						string text => double.TryParse (text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var sent) ? sent : null,
+						null => null,
+						var number => (object) Convert.ToDouble (number, System.Globalization.CultureInfo.InvariantCulture),
+					};
+				case "getTrackingData":
+					return new Dictionary<object, object> (self ["attributes"] as Dictionary<object, object> ?? new Dictionary<object, object> ());
 				}
 				return DataClass.NotHandled;
 			};
@@ -63,6 +91,9 @@ namespace BrilevelSdk
 			JavaVM.RegisterClass (JavaSide.Sdk + "view/AppInboxFragment", "androidx/fragment/app/Fragment");
 		}
 
+		static object Attribute (DataObject data, string key)
+			=> data ["attributes"] is Dictionary<object, object> attributes && attributes.TryGetValue (key, out var value) ? value : null;
+
 		/// <summary>A message's own consent flag (true unless it says false), or a forced-tracking URL.</summary>
 		public static bool HasTrackingConsent (object source)
 		{
@@ -74,6 +105,21 @@ namespace BrilevelSdk
 			if (data ["rawContent"] is Dictionary<object, object> content && content.TryGetValue ("has_tracking_consent", out var v))
 				return v is not bool c || c;
 			return true;
+		}
+
+		/// <summary>The authorization prefixes a configuration accepts, by the Companion's getter.</summary>
+		static readonly Dictionary<string, string> AuthPrefixes = new Dictionary<string, string> {
+			["getTOKEN_AUTH_PREFIX"] = "Token ", ["getBASIC_AUTH_PREFIX"] = "Basic ", ["getBEARER_AUTH_PREFIX"] = "Bearer ",
+		};
+
+		sealed class Prefixes : JavaSideObject
+		{
+			public Prefixes () : base (JavaSide.Models + "BrilevelConfiguration$Companion")
+			{
+			}
+
+			public override object Invoke (string name, string signature, object[] args)
+				=> AuthPrefixes.TryGetValue (name, out var prefix) ? prefix : base.Invoke (name, signature, args);
 		}
 
 		sealed class Gdpr : JavaSideObject
@@ -110,25 +156,6 @@ namespace BrilevelSdk
 			}
 		}
 
-		/// <summary>A view or fragment the SDK builds: the app inbox list (items, click handler) or one message.</summary>
-		public sealed class InboxView : JavaSideObject
-		{
-			public InboxView (string className, List<object> items, object onItemClicked) : base (className)
-			{
-				Items = items;
-				OnItemClicked = onItemClicked;
-			}
-
-			public List<object> Items { get; }
-			public object OnItemClicked { get; }
-			/// <summary>The style applied to the view (ListScreenStyle / DetailViewStyle), if any.</summary>
-			public DataObject Style { get; set; }
-
-			/// <summary>The user taps item <paramref name="index"/>: the handler gets (item, index).</summary>
-			public void Click (int index)
-				=> JavaVM.Call (OnItemClicked, "invoke", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", Items [index], index);
-		}
-
 		sealed class Provider : JavaSideObject
 		{
 			public Provider () : base (JavaSide.Sdk + "services/DefaultAppInboxProvider")
@@ -154,5 +181,24 @@ namespace BrilevelSdk
 				return base.Invoke (name, signature, args);
 			}
 		}
+	}
+
+	/// <summary>A view or fragment the SDK builds: the app inbox list (items, click handler) or one message.</summary>
+	public sealed class InboxView : JavaSideObject
+	{
+		public InboxView (string className, List<object> items, object onItemClicked) : base (className)
+		{
+			Items = items;
+			OnItemClicked = onItemClicked;
+		}
+
+		public List<object> Items { get; }
+		public object OnItemClicked { get; }
+		/// <summary>The style applied to the view (ListScreenStyle / DetailViewStyle), if any.</summary>
+		public DataObject Style { get; set; }
+
+		/// <summary>The user taps item <paramref name="index"/>: the handler gets (item, index).</summary>
+		public void Click (int index)
+			=> JavaVM.Call (OnItemClicked, "invoke", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", Items [index], index);
 	}
 }

@@ -32,8 +32,8 @@ namespace BrilevelSdk
 					button.Enabled = enabled;
 			});
 			// The list and detail views are the SDK's own: they keep the style they were given.
-			On ("ListScreenStyle", (style, view) => ((Models_.InboxView) view).Style = style);
-			On ("DetailViewStyle", (style, view) => ((Models_.InboxView) view).Style = style);
+			On ("ListScreenStyle", (style, view) => ((InboxView) view).Style = style);
+			On ("DetailViewStyle", (style, view) => ((InboxView) view).Style = style);
 		}
 
 		static void On (string className, Action<DataObject, object> applyTo)

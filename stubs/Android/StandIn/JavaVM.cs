@@ -107,6 +107,9 @@ namespace Android.StandIn
 		public string Name { get; }
 		public int Ordinal { get; }
 
+		/// <summary>The constant's own fields (an enum's constructor arguments), read by getX.</summary>
+		public Dictionary<string, object> Fields { get; } = new Dictionary<string, object> ();
+
 		public override object Invoke (string name, string signature, object[] args)
 		{
 			switch (name + signature) {
@@ -115,6 +118,9 @@ namespace Android.StandIn
 			case "ordinal()I":
 				return Ordinal;
 			}
+			if (args.Length == 0 && name.StartsWith ("get", StringComparison.Ordinal) && name.Length > 3
+					&& Fields.TryGetValue (char.ToLowerInvariant (name [3]) + name.Substring (4), out var value))
+				return value;
 			return base.Invoke (name, signature, args);
 		}
 

@@ -131,10 +131,13 @@ namespace BackEnd.Tests.Binding
 			Assert.Equal (passes, constraint.Passes (e, attribute));
 		}
 
-		[Fact]
-		public void Invoker_rejects_a_handle_of_another_type ()
+		[Theory]
+		[InlineData (typeof (IEventFilterAttribute))]
+		[InlineData (typeof (Com.NorteRen.Manager.IAppInboxManager))]
+		[InlineData (typeof (NorteRen.Services.IAuthorizationProvider))]
+		public void Invoker_rejects_a_handle_of_another_type (System.Type type)
 		{
-			Assert.Throws<System.InvalidCastException> (() => Java.Lang.Object.GetObject<IEventFilterAttribute> (JNIEnv.NewString ("not an attribute"), JniHandleOwnership.TransferLocalRef));
+			Assert.Throws<System.InvalidCastException> (() => Java.Lang.Object.GetObject (JNIEnv.NewString ("not an attribute"), JniHandleOwnership.TransferLocalRef, type));
 		}
 	}
 }
