@@ -1,0 +1,4 @@
+using PelsaVel.Droid;
+using Xamarin.Forms;
+
+[assembly: ExportRenderer(typeof(Shell), typeof(CustomFontShellRenderer))]

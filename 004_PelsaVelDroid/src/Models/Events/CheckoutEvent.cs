@@ -1,0 +1,8 @@
+namespace PelsaVel.Models.Events
+{
+    public class CheckoutEvent
+    {
+        public int ItemCount { get; set; }
+        public double Total { get; set; }
+    }
+}

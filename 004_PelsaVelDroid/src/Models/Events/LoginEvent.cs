@@ -1,0 +1,7 @@
+namespace PelsaVel.Models.Events
+{
+    public class LoginEvent
+    {
+        public string Method { get; set; }
+    }
+}

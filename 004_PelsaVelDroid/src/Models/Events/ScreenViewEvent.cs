@@ -1,0 +1,7 @@
+namespace PelsaVel.Models.Events
+{
+    public class ScreenViewEvent
+    {
+        public string ScreenName { get; set; }
+    }
+}

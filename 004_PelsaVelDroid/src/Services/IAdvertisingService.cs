@@ -1,0 +1,7 @@
+namespace PelsaVel.Services
+{
+    public interface IAdvertisingService
+    {
+        string GetDeviceIdentifier();
+    }
+}
