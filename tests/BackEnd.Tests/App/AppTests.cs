@@ -45,6 +45,7 @@ namespace BackEnd.Tests.App
         }
     }
 
+    [Collection("Brilevel")]
     public class AppTests : IClassFixture<AppFixture>
     {
         private readonly StandInService _service;
