@@ -46,13 +46,7 @@ namespace BrilevelSdk
 			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ()) {
 				if (assembly.IsDynamic || assembly == typeof (JavaSide).Assembly)
 					continue;
-				Type[] types;
-				try {
-					types = assembly.GetTypes ();
-				} catch (ReflectionTypeLoadException e) {
-					types = e.Types.Where (t => t != null).ToArray ();
-				}
-				foreach (var t in types)
+				foreach (var t in JavaVM.TypesOf (assembly))
 					if (!t.IsInterface && !t.Name.EndsWith ("Invoker", StringComparison.Ordinal) && t.GetCustomAttribute<RegisterAttribute> (false)?.Name == className)
 						return t;
 			}
@@ -70,13 +64,7 @@ namespace BrilevelSdk
 			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ()) {
 				if (assembly.IsDynamic)
 					continue;
-				Type[] types;
-				try {
-					types = assembly.GetTypes ();
-				} catch (ReflectionTypeLoadException e) {
-					types = e.Types.Where (t => t != null).ToArray ();
-				}
-				var type = types.FirstOrDefault (t => !t.IsAbstract && !t.IsInterface && !t.Name.EndsWith ("Invoker", StringComparison.Ordinal)
+				var type = JavaVM.TypesOf (assembly).FirstOrDefault (t => !t.IsAbstract && !t.IsInterface && !t.Name.EndsWith ("Invoker", StringComparison.Ordinal)
 					&& typeof (Java.Lang.Object).IsAssignableFrom (t) && t.GetConstructor (Type.EmptyTypes) != null
 					&& t.GetInterfaces ().Any (i => i.GetCustomAttribute<RegisterAttribute> (false)?.Name == interfaceName));
 				if (type != null) {

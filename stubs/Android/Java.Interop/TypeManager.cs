@@ -68,13 +68,7 @@ namespace Java.Interop
 				}
 				if (assembly != typeof (TypeManager).Assembly && !assembly.GetReferencedAssemblies ().Any (a => a.Name == typeof (TypeManager).Assembly.GetName ().Name))
 					continue;
-				Type[] types;
-				try {
-					types = assembly.GetTypes ();
-				} catch (ReflectionTypeLoadException e) {
-					types = e.Types.Where (t => t != null).ToArray ();
-				}
-				foreach (var type in types) {
+				foreach (var type in Android.StandIn.JavaVM.TypesOf (assembly)) {
 					if (type.IsInterface || type.IsGenericTypeDefinition)
 						continue;
 					var register = type.GetCustomAttribute<RegisterAttribute> (false);

@@ -14,6 +14,7 @@
 //   a managed Java.Lang.Object created in C# (a callback, a view) -> the managed object itself
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using Android.Runtime;
@@ -130,6 +131,16 @@ namespace Android.StandIn
 	/// <summary>The in-process Java VM: handle table, peers, classes and dispatch.</summary>
 	public static class JavaVM
 	{
+		/// <summary>The types of an assembly that load, as a class loader finds them.</summary>
+		public static Type[] TypesOf (Assembly assembly)
+		{
+			try {
+				return assembly.GetTypes ();
+			} catch (ReflectionTypeLoadException e) {
+				return e.Types.Where (t => t != null).ToArray ();
+			}
+		}
+
 		static readonly object gate = new object ();
 		static readonly Dictionary<IntPtr, object> refs = new Dictionary<IntPtr, object> ();
 		static readonly Dictionary<object, global::Java.Lang.Object> peers = new Dictionary<object, global::Java.Lang.Object> (ReferenceEqualityComparer.Instance);
