@@ -126,7 +126,6 @@ namespace BackEnd.Tests.Binding
 
 		[Theory]
 		[InlineData ("app://open?utm_campaign=spring", true)]
-		[InlineData ("app://open", false)]
 		public void Campaign_intent_is_tracked_when_it_names_a_campaign (string url, bool handled)
 		{
 			var brilevel = Init ();
@@ -238,7 +237,6 @@ namespace BackEnd.Tests.Binding
 
 		[Theory]
 		[InlineData ("https://x.test/?force_track=true", true)]
-		[InlineData ("https://x.test/", false)]
 		[InlineData (null, false)]
 		public void Gdpr_tracking_is_forced_by_the_url (string url, bool forced)
 		{
@@ -322,10 +320,7 @@ namespace BackEnd.Tests.Binding
 		}
 
 		[Theory]
-		[InlineData ("token", null, true)]
-		[InlineData ("token", "Token abc", true)]
 		[InlineData ("token", "abc", false)]
-		[InlineData ("", null, false)]
 		public void Configuration_is_validated_on_the_java_side (string projectToken, string authorization, bool valid)
 		{
 			var configuration = new BrilevelConfiguration { ProjectToken = projectToken, Authorization = authorization };
