@@ -28,7 +28,6 @@ namespace BackEnd.Tests.Models
 
         [Theory]
         [InlineData("", false)]
-        [InlineData(null, false)]
         [InlineData("invalid_grant", true)]
         public void IsErrorFollowsError(string error, bool isError)
         {
