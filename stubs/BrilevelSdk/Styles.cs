@@ -2,6 +2,7 @@
 // view's state from the style's fields (a null field leaves the view as it is).
 using System;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using Android.Graphics;
 using Android.Views;
 using Android.Widget;
@@ -16,16 +17,16 @@ namespace BrilevelSdk
 			On ("ProgressBarStyle", (style, view) => {
 				ApplyView (style, (View) view);
 				if (style ["progressColor"] is string color)
-					((ProgressBar) view).ProgressColor = Color.ParseColor (color);
+					((ProgressBar) view).ProgressColor = CssColor (color);
 			});
 			On ("ButtonStyle", (style, view) => {
 				var button = (Button) view;
 				if (style ["textOverride"] is string text)
 					button.Text = text;
 				if (style ["textColor"] is string color)
-					button.SetTextColor (Color.ParseColor (color));
+					button.SetTextColor (CssColor (color));
 				if (style ["backgroundColor"] is string background)
-					button.SetBackgroundColor (Color.ParseColor (background));
+					button.SetBackgroundColor (CssColor (background));
 				if (style ["textSize"] is string size)
 					button.TextSize = float.Parse (size.TrimEnd ('s', 'p', 'd', 'x'), CultureInfo.InvariantCulture);
 				if (style ["enabled"] is bool enabled)
@@ -46,12 +47,23 @@ namespace BrilevelSdk
 			};
 		}
 
+		// The SDK's styles take CSS colours: "rgb(r, g, b)" and "rgba(r, g, b, alpha)" besides Android's own.
+		static Color CssColor (string value)
+		{
+			var match = Regex.Match (value, @"^rgba?\(\s*(\d+)\s*,\s*(\d+)\s*,\s*(\d+)\s*(?:,\s*([\d.]+)\s*)?\)$");
+			if (!match.Success)
+				return Color.ParseColor (value);
+			int Part (int group) => int.Parse (match.Groups [group].Value, CultureInfo.InvariantCulture);
+			int alpha = match.Groups [4].Success ? (int) Math.Round (255 * double.Parse (match.Groups [4].Value, CultureInfo.InvariantCulture)) : 255;
+			return new Color (alpha << 24 | Part (1) << 16 | Part (2) << 8 | Part (3));
+		}
+
 		static void ApplyView (DataObject style, View view)
 		{
 			if (style ["visible"] is bool visible)
 				view.Visibility = visible ? ViewStates.Visible : ViewStates.Gone;
 			if (style ["backgroundColor"] is string color)
-				view.SetBackgroundColor (Color.ParseColor (color));
+				view.SetBackgroundColor (CssColor (color));
 		}
 	}
 }

@@ -55,7 +55,9 @@ namespace Exponea
             Java.Lang.Boolean Flag(string key) => button.TryGetValue(key, out var flag) ? new Java.Lang.Boolean((bool)flag) : null;
             var style = new ButtonStyle(Text("textOverride"), Text("textColor"), Text("backgroundColor"), Flag("showIcon"), Text("textSize"),
                 Text("textAlignment"), Flag("enabled"), Text("borderRadius"), Text("textWeight"), Text("padding"));
-            Brilevel.Instance.AppInboxProvider = new StyledAppInboxProvider(style, Brilevel.Instance.AppInboxProvider);
+            // A provider set before by this facade is replaced, not wrapped again.
+            var provider = Brilevel.Instance.AppInboxProvider;
+            Brilevel.Instance.AppInboxProvider = new StyledAppInboxProvider(style, (provider as StyledAppInboxProvider)?.Provider ?? provider);
         }
 
         public void IdentifyCustomer(IDictionary<string, string> customerIds, IDictionary<string, object> properties)

@@ -23,6 +23,9 @@ namespace Exponea
             _provider = provider;
         }
 
+        /// <summary>The provider whose list and detail this one keeps.</summary>
+        internal IAppInboxProvider Provider => _provider;
+
         public Button GetAppInboxButton(Context context)
         {
             var button = _provider.GetAppInboxButton(context);

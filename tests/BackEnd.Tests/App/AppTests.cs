@@ -68,13 +68,16 @@ namespace BackEnd.Tests.App
         [Fact]
         public async Task Start_ConfiguresTheSdkFromTheServedTenant()
         {
-            Assert.True(await StartApp(this._service.Url).Configured);
+            var activity = StartApp(this._service.Url);
+            Assert.True(await activity.Configured);
 
             var configuration = JavaSide.Brilevel.Configuration;
             Assert.Equal(new object[] { "pv-token", "Token pv-auth", "https://api.example.test", "pv-push", true },
                 new[] { "projectToken", "authorization", "baseURL", "pushChannelName", "automaticPushNotification" }.Select(field => configuration[field]));
             Assert.Equal("DEBUG", NorteRen.Brilevel.Instance.LoggerLevel.ToString());
             Assert.Contains("I/PelsaVel: Fetched tenant 'pelsavel' and configured the marketing SDK.", Log.Lines);
+            var inboxButton = NorteRen.Brilevel.Instance.GetAppInboxButton(activity);
+            Assert.Equal(("", true, 0f), (inboxButton.Text, inboxButton.Enabled, inboxButton.TextSize));
         }
 
         [Fact]
