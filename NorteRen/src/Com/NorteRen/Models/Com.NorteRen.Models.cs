@@ -1,3 +1,3 @@
-// Com.NorteRen.Models holds no bound type; BrilevelDetailStyle.cs imports it.
+// Com.NorteRen.Models holds no bound type; DetailViewStyle.cs imports it.
 namespace Com.NorteRen.Models {
 }
