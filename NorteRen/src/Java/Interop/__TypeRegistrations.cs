@@ -4,10 +4,10 @@ namespace Java.Interop {
 	/// searches it.
 	/// </summary>
 	internal class __TypeRegistrations {
-		static string [] package_com_norteren_mappings;
-		static string [] package_com_norteren_models_mappings;
-		static string [] package_com_norteren_models_eventfilter_mappings;
-		static string [] package_com_norteren_services_mappings;
+		static string [] package_com_brilevel_sdk_mappings;
+		static string [] package_com_brilevel_sdk_models_mappings;
+		static string [] package_com_brilevel_sdk_models_eventfilter_mappings;
+		static string [] package_com_brilevel_sdk_services_mappings;
 
 		/// <summary>
 		/// Hands the runtime the packages this assembly wraps and, for each one, the delegate that
@@ -26,10 +26,10 @@ namespace Java.Interop {
 					"com/brilevel/sdk/services",
 				},
 				new System.Converter<string, System.Type> [] {
-					lookup_com_norteren_package,
-					lookup_com_norteren_models_package,
-					lookup_com_norteren_models_eventfilter_package,
-					lookup_com_norteren_services_package,
+					lookup_com_brilevel_sdk_package,
+					lookup_com_brilevel_sdk_models_package,
+					lookup_com_brilevel_sdk_models_eventfilter_package,
+					lookup_com_brilevel_sdk_services_package,
 				}
 			);
 		}
@@ -55,16 +55,16 @@ namespace Java.Interop {
 		/// Each lookup method serves one package and searches only its own table. A class must be
 		/// listed under the package it actually belongs to.
 		/// </summary>
-		static System.Type lookup_com_norteren_package (string klass)
+		static System.Type lookup_com_brilevel_sdk_package (string klass)
 		{
 			// The table is built on the first lookup for this package and reused afterwards. There
 			// is no lock, so two threads arriving first may each build an array; both arrays hold
 			// the same entries and the last assignment stays.
-			if (package_com_norteren_mappings == null) {
+			if (package_com_brilevel_sdk_mappings == null) {
 				// Each entry is "javaName:managedName". The key must match the JNI name exactly as
 				// the runtime passes it: slash-separated, with '$' before a nested class.
 				// Otherwise the class is not found.
-				package_com_norteren_mappings = new string[] {
+				package_com_brilevel_sdk_mappings = new string[] {
 					"com/brilevel/sdk/BuildConfig:NorteRen.BuildConfig",
 					"com/brilevel/sdk/Brilevel:NorteRen.Brilevel",
 					"com/brilevel/sdk/Brilevel$WhenMappings:NorteRen.Brilevel/WhenMappings",
@@ -72,13 +72,13 @@ namespace Java.Interop {
 					"com/brilevel/sdk/BrilevelExtras$Companion:NorteRen.BrilevelExtras/Companion",
 				};
 			}
-			return Lookup (package_com_norteren_mappings, klass);
+			return Lookup (package_com_brilevel_sdk_mappings, klass);
 		}
 
-		static System.Type lookup_com_norteren_models_package (string klass)
+		static System.Type lookup_com_brilevel_sdk_models_package (string klass)
 		{
-			if (package_com_norteren_models_mappings == null) {
-				package_com_norteren_models_mappings = new string[] {
+			if (package_com_brilevel_sdk_models_mappings == null) {
+				package_com_brilevel_sdk_models_mappings = new string[] {
 					"com/brilevel/sdk/models/AppInboxMessateType:NorteRen.Models.AppInboxMessateType",
 					"com/brilevel/sdk/models/CampaignData:NorteRen.Models.CampaignData",
 					"com/brilevel/sdk/models/CampaignData$CREATOR:NorteRen.Models.CampaignData/CREATOR",
@@ -131,16 +131,16 @@ namespace Java.Interop {
 					"com/brilevel/sdk/models/TextPosition:NorteRen.Models.TextPosition",
 				};
 			}
-			return Lookup (package_com_norteren_models_mappings, klass);
+			return Lookup (package_com_brilevel_sdk_models_mappings, klass);
 		}
 
-		static System.Type lookup_com_norteren_models_eventfilter_package (string klass)
+		static System.Type lookup_com_brilevel_sdk_models_eventfilter_package (string klass)
 		{
-			if (package_com_norteren_models_eventfilter_mappings == null) {
+			if (package_com_brilevel_sdk_models_eventfilter_mappings == null) {
 				// The companions of EventFilterAttribute and EventFilterConstraint map to
 				// top-level managed names ending in Companion, not to nested types like the other
 				// companions here.
-				package_com_norteren_models_eventfilter_mappings = new string[] {
+				package_com_brilevel_sdk_models_eventfilter_mappings = new string[] {
 					"com/brilevel/sdk/models/eventfilter/BooleanConstraint:NorteRen.Models.EventFilter.BooleanConstraint",
 					"com/brilevel/sdk/models/eventfilter/BooleanConstraint$Companion:NorteRen.Models.EventFilter.BooleanConstraint/Companion",
 					"com/brilevel/sdk/models/eventfilter/EventFilter:NorteRen.Models.EventFilter.EventFilter",
@@ -164,18 +164,18 @@ namespace Java.Interop {
 					"com/brilevel/sdk/models/eventfilter/TimestampAttribute:NorteRen.Models.EventFilter.TimestampAttribute",
 				};
 			}
-			return Lookup (package_com_norteren_models_eventfilter_mappings, klass);
+			return Lookup (package_com_brilevel_sdk_models_eventfilter_mappings, klass);
 		}
 
-		static System.Type lookup_com_norteren_services_package (string klass)
+		static System.Type lookup_com_brilevel_sdk_services_package (string klass)
 		{
-			if (package_com_norteren_services_mappings == null) {
-				package_com_norteren_services_mappings = new string[] {
+			if (package_com_brilevel_sdk_services_mappings == null) {
+				package_com_brilevel_sdk_services_mappings = new string[] {
 					"com/brilevel/sdk/services/DefaultAppInboxProvider:NorteRen.Services.DefaultAppInboxProvider",
 					"com/brilevel/sdk/services/DefaultAppInboxProvider$WhenMappings:NorteRen.Services.DefaultAppInboxProvider/WhenMappings",
 				};
 			}
-			return Lookup (package_com_norteren_services_mappings, klass);
+			return Lookup (package_com_brilevel_sdk_services_mappings, klass);
 		}
 	}
 

@@ -16,11 +16,11 @@ namespace Com.NorteRen.Manager {
 		void FetchAppInboxItem (string messageId, global::Kotlin.Jvm.Functions.IFunction1? callback);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.manager']/interface[@name='AppInboxManager']/method[@name='markMessageAsRead' and count(parameter)=2 and parameter[1][@type='com.brilevel.sdk.models.MessageItem'] and parameter[2][@type='kotlin.jvm.functions.Function1&lt;? super java.lang.Boolean, kotlin.Unit&gt;']]"
-		[Register ("markMessageAsRead", "(Lcom/brilevel/sdk/models/MessageItem;Lkotlin/jvm/functions/Function1;)V", "GetMarkMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_Handler:Com.NorteRen.Manager.IAppInboxManagerInvoker, NorteRen")]
-		void MarkMessageAsRead (global::NorteRen.Models.MessageItem? messageId, global::Kotlin.Jvm.Functions.IFunction1? callback);
+		[Register ("markMessageAsRead", "(Lcom/brilevel/sdk/models/MessageItem;Lkotlin/jvm/functions/Function1;)V", "GetMarkMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_Handler:Com.NorteRen.Manager.IAppInboxManagerInvoker, NorteRen")]
+		void MarkMessageAsRead (global::NorteRen.Models.MessageItem? message, global::Kotlin.Jvm.Functions.IFunction1? callback);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.manager']/interface[@name='AppInboxManager']/method[@name='onEventCreated' and count(parameter)=2 and parameter[1][@type='com.brilevel.sdk.models.Event'] and parameter[2][@type='com.brilevel.sdk.models.EventType']]"
-		[Register ("onEventCreated", "(Lcom/brilevel/sdk/models/Event;Lcom/brilevel/sdk/models/EventType;)V", "GetOnEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_Handler:Com.NorteRen.Manager.IAppInboxManagerInvoker, NorteRen")]
+		[Register ("onEventCreated", "(Lcom/brilevel/sdk/models/Event;Lcom/brilevel/sdk/models/EventType;)V", "GetOnEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_Handler:Com.NorteRen.Manager.IAppInboxManagerInvoker, NorteRen")]
 		void OnEventCreated (global::NorteRen.Models.Event? e, global::NorteRen.Models.EventType? type);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brilevel.sdk.manager']/interface[@name='AppInboxManager']/method[@name='reload' and count(parameter)=0]"

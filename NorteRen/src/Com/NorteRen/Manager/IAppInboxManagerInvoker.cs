@@ -146,43 +146,43 @@ namespace Com.NorteRen.Manager {
 			JNIEnv.DeleteLocalRef (native_messageId);
 		}
 
-		static Delegate? cb_markMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_;
-		static Delegate GetMarkMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_Handler ()
+		static Delegate? cb_markMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_;
+		static Delegate GetMarkMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_Handler ()
 		{
-			if (cb_markMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_ == null)
-				cb_markMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_MarkMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_));
-			return cb_markMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_;
+			if (cb_markMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_ == null)
+				cb_markMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_MarkMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_));
+			return cb_markMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_;
 		}
 
-		static void n_MarkMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_messageId, IntPtr native_callback)
+		static void n_MarkMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_message, IntPtr native_callback)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IAppInboxManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var messageId = global::Java.Lang.Object.GetObject<global::NorteRen.Models.MessageItem> (native_messageId, JniHandleOwnership.DoNotTransfer);
+			var message = global::Java.Lang.Object.GetObject<global::NorteRen.Models.MessageItem> (native_message, JniHandleOwnership.DoNotTransfer);
 			var callback = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_callback, JniHandleOwnership.DoNotTransfer);
-			__this.MarkMessageAsRead (messageId!, callback);
+			__this.MarkMessageAsRead (message!, callback);
 		}
 
-		IntPtr id_markMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_;
-		public unsafe void MarkMessageAsRead (global::NorteRen.Models.MessageItem? messageId, global::Kotlin.Jvm.Functions.IFunction1? callback)
+		IntPtr id_markMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_;
+		public unsafe void MarkMessageAsRead (global::NorteRen.Models.MessageItem? message, global::Kotlin.Jvm.Functions.IFunction1? callback)
 		{
-			if (id_markMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
-				id_markMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "markMessageAsRead", "(Lcom/brilevel/sdk/models/MessageItem;Lkotlin/jvm/functions/Function1;)V");
+			if (id_markMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
+				id_markMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "markMessageAsRead", "(Lcom/brilevel/sdk/models/MessageItem;Lkotlin/jvm/functions/Function1;)V");
 			JValue* __args = stackalloc JValue [2];
 			// A null message item is passed to Java as a null reference.
-			__args [0] = new JValue (messageId == null ? IntPtr.Zero : messageId.Handle);
+			__args [0] = new JValue (message == null ? IntPtr.Zero : message.Handle);
 			__args [1] = new JValue (callback == null ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
-			JNIEnv.CallVoidMethod  (Handle, id_markMessageAsRead_Lcom_norteren_models_MessageItem_Lkotlin_jvm_functions_Function1_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_markMessageAsRead_Lcom_brilevel_sdk_models_MessageItem_Lkotlin_jvm_functions_Function1_, __args);
 		}
 
-		static Delegate? cb_onEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_;
-		static Delegate GetOnEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_Handler ()
+		static Delegate? cb_onEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_;
+		static Delegate GetOnEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_Handler ()
 		{
-			if (cb_onEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_ == null)
-				cb_onEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_OnEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_));
-			return cb_onEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_;
+			if (cb_onEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_ == null)
+				cb_onEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_OnEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_));
+			return cb_onEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_;
 		}
 
-		static void n_OnEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_e, IntPtr native_type)
+		static void n_OnEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_e, IntPtr native_type)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IAppInboxManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var e = global::Java.Lang.Object.GetObject<global::NorteRen.Models.Event> (native_e, JniHandleOwnership.DoNotTransfer);
@@ -190,17 +190,17 @@ namespace Com.NorteRen.Manager {
 			__this.OnEventCreated (e!, type!);
 		}
 
-		IntPtr id_onEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_;
+		IntPtr id_onEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_;
 		public unsafe void OnEventCreated (global::NorteRen.Models.Event? e, global::NorteRen.Models.EventType? type)
 		{
-			if (id_onEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_ == IntPtr.Zero)
-				id_onEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_ = JNIEnv.GetMethodID (class_ref, "onEventCreated", "(Lcom/brilevel/sdk/models/Event;Lcom/brilevel/sdk/models/EventType;)V");
+			if (id_onEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_ == IntPtr.Zero)
+				id_onEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_ = JNIEnv.GetMethodID (class_ref, "onEventCreated", "(Lcom/brilevel/sdk/models/Event;Lcom/brilevel/sdk/models/EventType;)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (e == null ? IntPtr.Zero : e.Handle);
 			// Cast to Java.Lang.Object to reach Handle. This relies on the bound EventType
 			// deriving from it.
 			__args [1] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
-			JNIEnv.CallVoidMethod  (Handle, id_onEventCreated_Lcom_norteren_models_Event_Lcom_norteren_models_EventType_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onEventCreated_Lcom_brilevel_sdk_models_Event_Lcom_brilevel_sdk_models_EventType_, __args);
 		}
 
 		static Delegate GetReloadHandler ()

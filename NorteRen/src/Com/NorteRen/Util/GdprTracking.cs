@@ -36,11 +36,11 @@ public sealed class GdprTracking : Java.Lang.Object
 	{
 		try
 		{
-			JniArgumentValue* intPtr = stackalloc JniArgumentValue[1];
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 			// A null source is passed to Java as a null reference.
-			intPtr[0] = new JniArgumentValue((source == null) ? IntPtr.Zero : source.Handle);
+			__args[0] = new JniArgumentValue((source == null) ? IntPtr.Zero : source.Handle);
 			// Nonvirtual dispatch calls this class's own method directly; the class is sealed.
-			return _members.InstanceMethods.InvokeNonvirtualBooleanMethod("hasTrackingConsent.(Ljava/lang/Object;)Z", this, intPtr);
+			return _members.InstanceMethods.InvokeNonvirtualBooleanMethod("hasTrackingConsent.(Ljava/lang/Object;)Z", this, __args);
 		}
 		finally
 		{
@@ -54,18 +54,18 @@ public sealed class GdprTracking : Java.Lang.Object
 	public unsafe bool IsTrackForced(string? url)
 	{
 		// A null url yields a zero handle, which Java receives as null.
-		IntPtr intPtr = JNIEnv.NewString(url);
+		IntPtr native_url = JNIEnv.NewString(url);
 		try
 		{
-			JniArgumentValue* intPtr2 = stackalloc JniArgumentValue[1];
-			intPtr2[0] = new JniArgumentValue(intPtr);
-			return _members.InstanceMethods.InvokeNonvirtualBooleanMethod("isTrackForced.(Ljava/lang/String;)Z", this, intPtr2);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue(native_url);
+			return _members.InstanceMethods.InvokeNonvirtualBooleanMethod("isTrackForced.(Ljava/lang/String;)Z", this, __args);
 		}
 		finally
 		{
 			// The Java string is a local reference made here, so it is released here even when the
 			// call throws; otherwise local references pile up across repeated calls.
-			JNIEnv.DeleteLocalRef(intPtr);
+			JNIEnv.DeleteLocalRef(native_url);
 		}
 	}
 }
