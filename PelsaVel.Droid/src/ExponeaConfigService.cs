@@ -25,10 +25,10 @@ namespace PelsaVel.Droid
         {
             // Only an HttpRequestException is caught here; any other failure from the tenant
             // lookup propagates to the caller.
-            Tenant settings = new Tenant();
+            Tenant tenant;
             try
             {
-                settings = await _tenantAccessService.GetTenantAsync();
+                tenant = await _tenantAccessService.GetTenantAsync();
             }
             catch (HttpRequestException ex)
             {
@@ -39,7 +39,7 @@ namespace PelsaVel.Droid
                 return false;
             }
 
-            var exponeaSettings = settings.ExponeaSettings;
+            var exponeaSettings = tenant.ExponeaSettings;
             // The debug level is only raised when the flag is set; otherwise the SDK's current log
             // level is left unchanged.
             if(exponeaSettings.VerboseLogging)
