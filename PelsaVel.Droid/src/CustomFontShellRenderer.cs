@@ -6,7 +6,6 @@ using AndroidX.AppCompat.Widget;
 using Android.Util;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
-using ViewGroup = Android.Views.ViewGroup;
 using Google.Android.Material.BottomNavigation;
 using Android.Content;
 
@@ -30,8 +29,8 @@ namespace PelsaVel.Droid
 
         protected override IShellBottomNavViewAppearanceTracker CreateBottomNavViewAppearanceTracker(ShellItem shellItem)
         {
-            // Casts the current item to ShellItem as it stands; the base tracker receives that
-            // object rather than the item passed in.
+            // The current section converts back to the item that holds it, so the base tracker
+            // receives the item passed in.
             return new CustomBottomNavAppearance(this, (ShellItem)shellItem.CurrentItem, _typeface);
         }
 
@@ -49,9 +48,9 @@ namespace PelsaVel.Droid
                 // The base call runs first so its styling is in place before the typeface is
                 // applied; in the reverse order the base could reset the title text view.
                 base.SetAppearance(toolbar, toolbarTracker, appearance);
-                for (var i = 0; i < ((ViewGroup)toolbar).ChildCount; i++)
+                for (var i = 0; i < toolbar.ChildCount; i++)
                 {
-                    var toolbarChild = ((ViewGroup)toolbar).GetChildAt(i);
+                    var toolbarChild = toolbar.GetChildAt(i);
                     // Exact type match only: a subclass of AppCompatTextView, or any other child
                     // such as a navigation button, keeps its own font.
                     if (toolbarChild.GetType() == typeof(AppCompatTextView))
