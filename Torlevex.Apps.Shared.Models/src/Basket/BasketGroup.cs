@@ -42,16 +42,13 @@ namespace Torlevex.Apps.Shared.Models.Basket
 	    {
 		    _title = info.GetString("title");
 
-		    var formatsObject = info.GetValue("formats", typeof(string[]));
-		    _formats = (string[])formatsObject;
+		    _formats = (string[])info.GetValue("formats", typeof(string[]));
 
-		    var itemsObject = info.GetValue("items", typeof(BasketItem[]));
-		    _items = (BasketItem[])itemsObject;
+		    _items = (BasketItem[])info.GetValue("items", typeof(BasketItem[]));
 
 		    _isVisible = info.GetBoolean("isVisible");
 
-		    var orderObject = info.GetValue("order", typeof(int));
-		    _order = (int)orderObject;
+		    _order = (int)info.GetValue("order", typeof(int));
 	    }
 
 	    /// <summary>
