@@ -65,7 +65,7 @@ namespace Torlevex.Multitenancy.Stores.GraphQL
 
                 if (graphQLResponse.Data.tenant == null)
                 {
-                    this._logger.LogDebug("GraphQLTenantStore.GetTenantSync no tenant found for identifier: {identifier}, using query '{@query}'.", identifier, selectionQuery);
+                    this._logger.LogDebug("GraphQLTenantStore.GetTenantAsync no tenant found for identifier: {identifier}, using query '{@query}'.", identifier, selectionQuery);
                     // A missing tenant clears its key, so a later call queries again and gets no
                     // stale entry; null is never cached.
                     this._cache.Remove(cacheKey);
@@ -123,7 +123,7 @@ namespace Torlevex.Multitenancy.Stores.GraphQL
             }
             else
             {
-                this._logger.LogDebug("GraphQLTenantStore.GetTenantsAsync skipped tenant request because GraphQLTenantOptions.AllTenantsRequest == null.");
+                this._logger.LogDebug("GraphQLTenantStore.GetTenantsAsync skipped tenant request because GraphQLTenantOptions.AllTenantsQuery == null.");
                 return null;
             }
         }
